@@ -1,0 +1,42 @@
+// The library's example: the data client, on the in-memory stand-in of the server (stubs/), since
+// .NET on Linux has no COM to create the native one.
+using System;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using LmxInterop;
+using LmxInterop.Stubs;
+
+var json = new JsonSerializerOptions { IncludeFields = true, Converters = { new JsonStringEnumConverter() } };
+void Show(string call, Array outcome, object records = null)
+{
+    var result = (IArchestrAResult)outcome.GetValue(0);
+    Console.WriteLine($"{call}: code {result.Code} {result.Description}");
+    if (records != null)
+        Console.WriteLine("  " + JsonSerializer.Serialize(records, records.GetType(), json));
+}
+
+DataClient client = new DataClientStub();
+var token = new _IUserToken();
+client.Initialize("Plant");
+Show("Connect2", client.Connect2("opc.tcp://localhost:4840", 5000, ref token, out uint clientId), new { clientId });
+IItemIdentity2[] identities =
+[
+    new() { ItemId = 1, ItemName = "Tank1.Level" },
+    new() { ItemId = 2, ItemName = "Pump1.Speed" },
+];
+Show("RegisterItems2", client.RegisterItems2(identities, 2, out var codes, out _), codes);
+WriteRequest2[] writes =
+[
+    new() { ItemId = 1, ItemValue = new() { Value = "42.5" } },
+    new() { ItemId = 2, ItemValue = new() { Value = "1500" } },
+];
+Show("Write2", client.Write2(writes, 2, 0, ref token, ref token, out codes, out _), codes);
+Show("PublishWriteComplete2", client.PublishWriteComplete2(out codes, out _), codes);
+Show("Read2", client.Read2(identities, 2, out var updates, out _), updates);
+Show("CreateSubscription2", client.CreateSubscription2(100, 1000, 1, out long subscriptionId), new { subscriptionId });
+IMonitoredItem2[] monitored = [new() { ItemId = 1, ActiveState = 1 }, new() { ItemId = 2, ActiveState = 1 }];
+Show("AddMonitoredItems2", client.AddMonitoredItems2(subscriptionId, monitored, 2, out codes, out _), codes);
+Show("Publish2", client.Publish2(subscriptionId, out updates, out _), updates);
+Show("Write2", client.Write2(new[] { new WriteRequest2 { ItemId = 1, ItemValue = new() { Value = "43.0" } } }, 1, 0, ref token, ref token, out codes, out _), codes);
+Show("Publish2", client.Publish2(subscriptionId, out updates, out _), updates);
+Show("Disconnect2", client.Disconnect2());
