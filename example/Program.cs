@@ -1,5 +1,5 @@
-// The library's example: the data client, on the in-memory stand-in of the server (stubs/), since
-// .NET on Linux has no COM to create the native one.
+// The library's example: the data client and the data consumer, on the in-memory stand-in of the
+// server (stubs/), since .NET on Linux has no COM to create the native ones.
 using System;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -14,6 +14,8 @@ void Show(string call, Array outcome, object records = null)
     if (records != null)
         Console.WriteLine("  " + JsonSerializer.Serialize(records, records.GetType(), json));
 }
+void Handed(string call, int size, Array responses, Array codes) =>
+    Console.WriteLine($"{call}: {size} handed over\n  {JsonSerializer.Serialize(responses, responses.GetType(), json)}\n  codes {JsonSerializer.Serialize(codes, codes.GetType(), json)}");
 
 DataClient client = new DataClientStub();
 var token = new _IUserToken();
@@ -40,3 +42,24 @@ Show("Publish2", client.Publish2(subscriptionId, out updates, out _), updates);
 Show("Write2", client.Write2(new[] { new WriteRequest2 { ItemId = 1, ItemValue = new() { Value = "43.0" } } }, 1, 0, ref token, ref token, out codes, out _), codes);
 Show("Publish2", client.Publish2(subscriptionId, out updates, out _), updates);
 Show("Disconnect2", client.Disconnect2());
+
+DataConsumer consumer = new DataConsumerStub();
+int namespaceId = consumer.ResolveNamespace("Plant");
+Console.WriteLine($"ResolveNamespace: {namespaceId}");
+consumer.ResolveReference(namespaceId, "Tank1.Level", "", 1, 101);
+consumer.ResolveReference(namespaceId, "Pump1.Speed", "", 2, 102);
+consumer.Subscribe(namespaceId, 1, 101, 1);
+Guid user = Guid.Empty, verifier = Guid.Empty;
+long now = DateTime.UtcNow.ToFileTimeUtc();
+var level = new _IVariant { Value = "44.0" };
+consumer.Write(namespaceId, 1, 101, ref user, ref verifier, false, new _FILETIME { dwLowDateTime = (uint)now, dwHighDateTime = (uint)(now >> 32) }, 192, ref level, 0, 0, false);
+consumer.Write2(namespaceId, 2, 102, ref user, ref verifier, false, 192, new[] { new IDataVariant { Value = "1600" } }, 0, 0, false);
+consumer.ProcessRegistration2(out int size, out var responses, out var results);
+Handed("ProcessRegistration2", size, responses, results);
+consumer.ProcessSubscription2(out size, out responses, out results);
+Handed("ProcessSubscription2", size, responses, results);
+consumer.ProcessWriteComplete2(out size, out responses, out results);
+Handed("ProcessWriteComplete2", size, responses, results);
+consumer.ProcessMessages2(out size, out responses, out results);
+Handed("ProcessMessages2", size, responses, results);
+consumer.Shutdown();
