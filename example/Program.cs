@@ -1,21 +1,23 @@
-// The library's example: the data client and the data consumer, on the in-memory stand-in of the
-// server (stubs/), since .NET on Linux has no COM to create the native ones.
+// The library's example: the data client, the data consumer and the text dictionary, on the
+// in-memory stand-in of the server (stubs/), since .NET on Linux has no COM to create the native ones.
 using System;
+using System.IO;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using LmxInterop;
 using LmxInterop.Stubs;
 
-var json = new JsonSerializerOptions { IncludeFields = true, Converters = { new JsonStringEnumConverter() } };
+var options = new JsonSerializerOptions { IncludeFields = true, Converters = { new JsonStringEnumConverter() } };
+string Json(object records) => JsonSerializer.Serialize(records, records.GetType(), options);
 void Show(string call, Array outcome, object records = null)
 {
     var result = (IArchestrAResult)outcome.GetValue(0);
     Console.WriteLine($"{call}: code {result.Code} {result.Description}");
     if (records != null)
-        Console.WriteLine("  " + JsonSerializer.Serialize(records, records.GetType(), json));
+        Console.WriteLine("  " + Json(records));
 }
 void Handed(string call, int size, Array responses, Array codes) =>
-    Console.WriteLine($"{call}: {size} handed over\n  {JsonSerializer.Serialize(responses, responses.GetType(), json)}\n  codes {JsonSerializer.Serialize(codes, codes.GetType(), json)}");
+    Console.WriteLine($"{call}: {size} handed over\n  {Json(responses)}\n  codes {Json(codes)}");
 
 DataClient client = new DataClientStub();
 var token = new _IUserToken();
@@ -63,3 +65,11 @@ Handed("ProcessWriteComplete2", size, responses, results);
 consumer.ProcessMessages2(out size, out responses, out results);
 Handed("ProcessMessages2", size, responses, results);
 consumer.Shutdown();
+
+Dictionary dictionary = new DictionaryStub();
+dictionary.Initialize("Example", "Texts", Path.Combine(AppContext.BaseDirectory, "dictionary.txt"));
+void Texts(string locale) =>
+    Console.WriteLine($"{locale}: GetText(2) {dictionary.GetText(2)}; GetTextWithPhraseKey(PumpRunning) {dictionary.GetTextWithPhraseKey("PumpRunning")}");
+Texts("First locale");
+dictionary.SetLocaleOverride(1031);
+Texts("SetLocaleOverride(1031)");
