@@ -27,6 +27,7 @@ public class DataClientTests
     public void ConnectsAndDisconnects()
     {
         DataClient client = new DataClientStub();
+        Assert.Equal("", client.GetLastError());
         Assert.NotEqual(0, Outcome(client.Connect2("opc.tcp://localhost:4840", 1000, ref token, out _)).Code);
         client.Initialize("Plant");
         var failed = Outcome(client.Connect2("", 1000, ref token, out _));
