@@ -200,7 +200,8 @@ namespace LmxInterop.Stubs
             {
                 if (string.IsNullOrEmpty(i.Name))
                     return Code(i.Id, false);
-                items[i.Id] = new Item { Id = i.Id, Name = i.Name };
+                if (items.GetValueOrDefault(i.Id)?.Name != i.Name)
+                    items[i.Id] = new Item { Id = i.Id, Name = i.Name };
                 return Code(i.Id, true);
             }), out codes);
 

@@ -67,7 +67,7 @@ namespace LmxInterop.Stubs
         public void ResolveReference(int lNamespaceId, string bstrName, string bstrContext, int lItemId, ulong ulUserData)
         {
             bool resolved = Resolved(lNamespaceId) && !string.IsNullOrEmpty(bstrName);
-            if (resolved)
+            if (resolved && references.GetValueOrDefault((lNamespaceId, lItemId))?.Name != bstrName)
                 references[(lNamespaceId, lItemId)] = new Reference { Name = bstrName };
             registrations.Add(new ItemRegistrationResponse { lItemId = lItemId, ulUserData = ulUserData }, resolved);
         }

@@ -14,6 +14,7 @@ namespace LmxInterop.Stubs
 
         public void Initialize(string vendorName, string groupID, string dictionaryFileName) =>
             entries = File.ReadAllLines(dictionaryFileName)
+                .Where(line => !string.IsNullOrWhiteSpace(line))
                 .Select(line => line.Split('\t', 4))
                 .Select(f => new Entry(int.Parse(f[0]), int.Parse(f[1]), f[2], f[3]))
                 .ToArray();

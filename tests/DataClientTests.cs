@@ -54,6 +54,7 @@ public class DataClientTests
         Assert.Equal(0, Outcome(client.Write2(writes, 2, 0, ref token, ref token, out var written, out uint count)).Code);
         Assert.Equal(2u, count);
         Assert.Equal([true, false], Succeeded(written));
+        client.RegisterItems2(new[] { new IItemIdentity2 { ItemId = 1, ItemName = "Tank.Level" } }, 1, out _, out _);
 
         IItemIdentity2[] names = [new() { ItemId = 1, ItemName = "Tank.Level" }, new() { ItemId = 2, ItemName = "Pump.Speed" }, new() { ItemId = 5, ItemName = "Valve" }];
         client.Read2(names, 3, out var read, out _);

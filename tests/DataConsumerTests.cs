@@ -50,6 +50,7 @@ public class DataConsumerTests
         var subscribed = Take<ItemSubscriptionResponse>(consumer.ProcessSubscription2, out codes);
         Assert.Equal([111ul, 222ul, 333ul], subscribed.Select(r => r.ulUserData));
         Assert.Equal([true, true, false], codes.Select(c => c == 0));
+        consumer.ResolveReference(ns, "Tank.Level", "", 1, 11);
 
         Write(consumer, ns, 1, "12.5");
         Write(consumer, ns, 7, "1");

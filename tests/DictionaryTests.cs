@@ -9,7 +9,7 @@ public class DictionaryTests
     public void LooksUpByIndexAndKeyInTheFirstLocaleThenTheOverride()
     {
         var file = Path.GetTempFileName();
-        File.WriteAllLines(file, ["1033\t1\tStart\tStart pump", "1031\t1\tStart\tPumpe starten", "1033\t2\tStop\tStop pump"]);
+        File.WriteAllLines(file, ["1033\t1\tStart\tStart pump", "", "1031\t1\tStart\tPumpe starten", "1033\t2\tStop\tStop pump"]);
         Dictionary dictionary = new DictionaryStub();
         Assert.Equal("", dictionary.GetText(1));
 
