@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace LmxInterop
 {
     /// <summary>
-    /// DataClientClass RCW で DataClient をラップする型を表します。
+    /// The DataClientClass RCW, the type that wraps the native data client behind DataClient.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
